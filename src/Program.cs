@@ -17,9 +17,7 @@ namespace RSA
             string ub_ = "";
             if (a["lb"] != null) { lb_ = a["lb"]; }
             if (a["ub"] != null) { ub_ = a["ub"]; }
-            // Only the presence of isReverse is tested, so any value given with it, even "false",
-            // turns reverse order on.
-            if (a["isReverse"] != null) { isReverse = true; }
+            if (a["isReverse"] != null) { isReverse = !a["isReverse"].Equals("false", StringComparison.OrdinalIgnoreCase); }
             if (a["inputFN"] != null) { inputFN = a["inputFN"]; }
             if (a["outputFN"] != null) { outputFN = a["outputFN"]; }
             string msg = null;
